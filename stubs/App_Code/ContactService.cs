@@ -9,18 +9,13 @@ using System.Web.Services;
 [WebService(Namespace = "http://BelsaNo.com")]
 public class ContactService : WebService
 {
-    static Group FindGroup(Account account, string groupIDEncrypt)
-    {
-        return Store.Groups.FirstOrDefault(g => account != null && g.AccountId == account.Id && g.Id == groupIDEncrypt);
-    }
-
     // Keeps the fields and groups of a new contact (contact null) or of the one ContactIdEncrypt
     // names, and sends a new contact the welcome text.
     static int Save(string signature, Contact contact, string MobileNumbers, string welcomText, string[] GroupIDEncrypt, object[] fields, ref string ContactIdEncrypt)
     {
         var account = Store.Find(signature);
         var groups = (GroupIDEncrypt ?? new string[0]).ToList();
-        if (account == null || groups.Any(id => FindGroup(account, id) == null))
+        if (account == null || groups.Any(id => Store.FindOwned(Store.Groups, account, id) == null))
             return -1;
         if (contact == null)
         {
@@ -63,7 +58,7 @@ public class ContactService : WebService
     {
         lock (Store.Lock)
         {
-            var group = FindGroup(Store.Find(signature), groupIDEncrypt);
+            var group = Store.FindOwned(Store.Groups, Store.Find(signature), groupIDEncrypt);
             if (group == null || string.IsNullOrEmpty(groupName))
                 return -1;
             group.Name = groupName;
@@ -78,7 +73,7 @@ public class ContactService : WebService
     {
         lock (Store.Lock)
         {
-            var group = FindGroup(Store.Find(signature), groupIDEncrypt);
+            var group = Store.FindOwned(Store.Groups, Store.Find(signature), groupIDEncrypt);
             if (group == null)
                 return -1;
             Store.Groups.Remove(group);
@@ -96,7 +91,7 @@ public class ContactService : WebService
         {
             var account = Store.Find(signature);
             bool all = string.IsNullOrEmpty(GroupIDEncrypt);
-            if (account == null || (!all && FindGroup(account, GroupIDEncrypt) == null))
+            if (account == null || (!all && Store.FindOwned(Store.Groups, account, GroupIDEncrypt) == null))
                 return -1;
             count = Store.Contacts.Count(c => c.AccountId == account.Id && (all || c.Groups.Contains(GroupIDEncrypt)));
             return 1;
@@ -123,7 +118,7 @@ public class ContactService : WebService
         lock (Store.Lock)
         {
             var account = Store.Find(signature);
-            return Store.Contacts.RemoveAll(c => account != null && c.AccountId == account.Id && c.Id == contactIdEncrypt) == 1 ? 1 : -1;
+            return Store.Contacts.Remove(Store.FindOwned(Store.Contacts, account, contactIdEncrypt)) ? 1 : -1;
         }
     }
 
@@ -154,9 +149,7 @@ public class ContactService : WebService
     {
         lock (Store.Lock)
         {
-            string id = ContactIdEncrypt;
-            var account = Store.Find(signature);
-            var contact = Store.Contacts.FirstOrDefault(c => account != null && c.AccountId == account.Id && c.Id == id);
+            var contact = Store.FindOwned(Store.Contacts, Store.Find(signature), ContactIdEncrypt);
             if (contact == null)
                 return -1;
             return Save(signature, contact, MobileNumbers, welcomText, GroupIDEncrypt, new object[] { FirstName, LastName, Corporation, PhoneNumbers,

@@ -19,8 +19,7 @@ public class MsgService : WebService
 
     static Message One(string signature, string msgIdEncrypt)
     {
-        var account = Store.Find(signature);
-        return Store.Messages.FirstOrDefault(m => account != null && m.AccountId == account.Id && m.Id == msgIdEncrypt);
+        return Store.FindOwned(Store.Messages, Store.Find(signature), msgIdEncrypt);
     }
 
     static DataSet Table(IEnumerable<Message> messages)

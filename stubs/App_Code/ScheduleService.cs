@@ -72,7 +72,7 @@ public class ScheduleService : WebService
         lock (Store.Lock)
         {
             var account = Store.Find(signature);
-            return Store.Schedules.RemoveAll(s => account != null && s.AccountId == account.Id && s.Id == ScheduleIdEncrypt) == 1 ? 1 : -1;
+            return Store.Schedules.Remove(Store.FindOwned(Store.Schedules, account, ScheduleIdEncrypt)) ? 1 : -1;
         }
     }
 }

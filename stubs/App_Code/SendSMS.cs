@@ -37,7 +37,7 @@ public class SendSMS : WebService
         lock (Store.Lock)
         {
             var account = Store.Find(signature);
-            if (account == null || !Store.Groups.Any(g => g.Id == groupIdEncrypt && g.AccountId == account.Id))
+            if (account == null || Store.FindOwned(Store.Groups, account, groupIdEncrypt) == null)
                 return -1;
             var to = Store.Contacts.Where(c => c.Groups.Contains(groupIdEncrypt)).SelectMany(c => Store.SplitNumbers(c.MobileNumbers));
             return SendGroupSMS(signature, from, to.ToArray(), text, isFlash, udh, ref success, ref retStr);
@@ -50,7 +50,7 @@ public class SendSMS : WebService
         lock (Store.Lock)
         {
             var account = Store.Find(signature);
-            var sent = Store.Messages.FirstOrDefault(m => account != null && m.AccountId == account.Id && m.Id == recId && m.Location == 2);
+            var sent = Store.FindOwned(Store.Messages.Where(m => m.Location == 2), account, recId);
             return sent == null ? -1 : sent.Delivered ? 1 : 2;
         }
     }

@@ -15,30 +15,36 @@ public class Account
     public Dictionary<string, object[]> Receipts = new Dictionary<string, object[]>();
 }
 
-public class Message
+// What an account owns: a message, a group, a contact or a schedule.
+public class Owned
 {
-    public string Id, AccountId, From, To, Body;
+    public string Id, AccountId;
+}
+
+public class Message : Owned
+{
+    public string From, To, Body;
     public int Location;
     public bool IsRead, Delivered;
     public DateTime Date = DateTime.Now;
 }
 
-public class Group
+public class Group : Owned
 {
-    public string Id, AccountId, Name, Description;
+    public string Name, Description;
     public byte Status;
 }
 
-public class Contact
+public class Contact : Owned
 {
-    public string Id, AccountId, MobileNumbers;
+    public string MobileNumbers;
     public object[] Fields;
     public List<string> Groups;
 }
 
-public class Schedule
+public class Schedule : Owned
 {
-    public string Id, AccountId, Kind, When, Body, From;
+    public string Kind, When, Body, From;
     public string[] To;
 }
 
@@ -70,6 +76,12 @@ public static class Store
     public static Account Find(string signature)
     {
         return Accounts.FirstOrDefault(a => a.Signature == signature);
+    }
+
+    // The item of the account with that id, or null when the account or the id is unknown.
+    public static T FindOwned<T>(IEnumerable<T> items, Account account, string id) where T : Owned
+    {
+        return items.FirstOrDefault(x => account != null && x.AccountId == account.Id && x.Id == id);
     }
 
     public static Account ByUsername(string username)
