@@ -358,11 +358,11 @@ namespace BELSANO
             // character outside 0–127. For example, "Hi" gives 2 and 2 (false), and a four-letter
             // Persian word gives 4 and 8 (true). A null text throws ArgumentNullException, and an
             // empty text gives 0 and 0, so it counts as not Unicode.
-            int u8 = Encoding.ASCII.GetByteCount(text);
-            int u16 = Encoding.UTF8.GetByteCount(text);
+            int asciiByteCount = Encoding.ASCII.GetByteCount(text);
+            int utf8ByteCount = Encoding.UTF8.GetByteCount(text);
             // Equal counts mean every character fits in one byte, so the message can go as plain
             // text.
-            if (u8 == u16)
+            if (asciiByteCount == utf8ByteCount)
             {
                 return false;
             }
@@ -374,10 +374,8 @@ namespace BELSANO
         /// </summary>
         public static byte[] StrTo_ByteUtf8(string str)
         {
-            Encoding u8 = Encoding.UTF8;
             // Throws ArgumentNullException when str is null. An empty string gives an empty array.
-            byte[] utf8Bytes = System.Text.Encoding.UTF8.GetBytes(str);
-            return utf8Bytes;
+            return Encoding.UTF8.GetBytes(str);
         }
 
 
@@ -386,11 +384,9 @@ namespace BELSANO
         /// </summary>
         public static string ByteUtf8_ToStr(byte[] utf8)
         {
-            Encoding u8 = Encoding.UTF8;
             // Throws ArgumentNullException when utf8 is null. Invalid byte sequences are replaced
             // with U+FFFD rather than causing a throw.
-            string utf = System.Text.Encoding.UTF8.GetString(utf8);
-            return utf;
+            return Encoding.UTF8.GetString(utf8);
         }
 
 
