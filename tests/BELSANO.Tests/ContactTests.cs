@@ -35,7 +35,6 @@ namespace BELSANO.Tests
             return count;
         }
 
-        // Job 2
         [Fact]
         public void SendsToEveryContactOfAGroup()
         {
@@ -52,7 +51,6 @@ namespace BELSANO.Tests
             Assert.Equal(-1, SMS.SendToGroup(receiver.Signature, receiver.Number, group, "Hi", false, "", ref success, ref ids));
         }
 
-        // Job 14
         [Fact]
         public void KeepsAndDeletesSchedules()
         {
@@ -84,7 +82,6 @@ namespace BELSANO.Tests
             Assert.Equal("none", id);
         }
 
-        // Job 15
         [Fact]
         public void KeepsGroups()
         {
@@ -117,7 +114,7 @@ namespace BELSANO.Tests
             Assert.Equal(-1, SMS.RemoveGroupContact(account.Signature, dropped, true));
         }
 
-        // Job 16: a new contact gets the welcome text at each of its numbers.
+        // A new contact gets the welcome text at each of its numbers.
         [Fact]
         public void KeepsContacts()
         {
@@ -148,7 +145,6 @@ namespace BELSANO.Tests
             Assert.Equal(0, Count(account, ""));
         }
 
-        // Job 17
         [Fact]
         public void AnswersContactOperationsInXml()
         {
@@ -157,7 +153,6 @@ namespace BELSANO.Tests
             Assert.Equal("", service.ContactServiceXml("unknown", 3, "<contact/>"));
         }
 
-        // Job 18
         [Fact]
         public async Task RaisesCompletedEvents()
         {

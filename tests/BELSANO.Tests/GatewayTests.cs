@@ -40,7 +40,7 @@ namespace BELSANO.Tests
             Program.Enter();
         }
 
-        // Job 1, with job 3: a send to an account's number reaches it, one to a number outside waits.
+        // A send to an account's number reaches it, one to a number outside waits.
         [Fact]
         public void SendsToSeveralNumbersAndTellsDelivery()
         {
@@ -72,7 +72,6 @@ namespace BELSANO.Tests
             Assert.Null(ids);
         }
 
-        // Job 4
         [Fact]
         public void ListsTheAccountsNumbers()
         {
@@ -81,7 +80,7 @@ namespace BELSANO.Tests
             Assert.Equal(new[] { "30001000", "30002000" }, numbers);
         }
 
-        // Job 5: 160 plain or 70 Unicode characters in one part, else parts of 153 or 67.
+        // 160 plain or 70 Unicode characters in one part, else parts of 153 or 67.
         [Fact]
         public void PricesATextByItsParts()
         {
@@ -98,7 +97,7 @@ namespace BELSANO.Tests
             Assert.Equal(-1, SMS.MessageInfo("unknown", "Hi", ref part, ref isUnicode));
         }
 
-        // Job 6 and job 8: counts all, read or unread messages of a box.
+        // Counts all, read or unread messages of a box.
         [Fact]
         public void CountsAndMarksReadOrUnread()
         {
@@ -115,7 +114,6 @@ namespace BELSANO.Tests
             Assert.Equal(-1, SMS.GetMsgCount(account.Signature, 3, null));
         }
 
-        // Job 7
         [Fact]
         public void ReadsABoxWholeOrByPage()
         {
@@ -130,7 +128,6 @@ namespace BELSANO.Tests
             Assert.Null(SMS.GetMessagePageing(account.Signature, 1, null, 2, 0));
         }
 
-        // Job 9
         [Fact]
         public void DeletesOneOrAllMessages()
         {
@@ -145,7 +142,6 @@ namespace BELSANO.Tests
             Assert.Equal(new[] { ids[2] }, account.Receive());
         }
 
-        // Job 10
         [Fact]
         public void ReadsAndTransfersCredit()
         {
@@ -161,7 +157,6 @@ namespace BELSANO.Tests
             Assert.Equal(-1, SMS.GetCredit("unknown"));
         }
 
-        // Job 11
         [Fact]
         public void RegistersUsers()
         {
@@ -174,7 +169,6 @@ namespace BELSANO.Tests
             Assert.Equal(-1, SMS.RegUser("unknown", 1, username + "x", "", "", "", "", "", "", "", "", "", "", 1, false, ref id));
         }
 
-        // Job 12
         [Fact]
         public void AnswersSideServices()
         {
@@ -183,7 +177,6 @@ namespace BELSANO.Tests
             Assert.Equal("", SMS.ProService("unknown", 7, "data"));
         }
 
-        // Job 13
         [Fact]
         public void RecordsAPayReceiptOnce()
         {

@@ -4,7 +4,6 @@ namespace BELSANO.Tests
 {
     public class TextTests
     {
-        // Job 19: the text helpers.
         [Fact]
         public void TellsUnicodeAndRoundTripsUtf8()
         {
